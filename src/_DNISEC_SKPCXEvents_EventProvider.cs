@@ -17,12 +17,8 @@ namespace ElraRix
 		{
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
 			// Interface ID of the event source, used to find the matching connection point.
-			Guid gUID = new Guid(new byte[16]
-			{
-				66, 107, 158, 224, 218, 18, 37, 75, 129, 15,
-				89, 203, 203, 39, 218, 0
-			});
-			m_ConnectionPointContainer.FindConnectionPoint(ref gUID, out pCP);
+			Guid guid = typeof(_DNISEC_SKPCXEvents).GUID;
+			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pCP);
 			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new ArrayList();
 		}
