@@ -15,11 +15,9 @@ namespace ElraRix
 
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
 			// Interface ID of the event source, used to find the matching connection point.
 			Guid guid = typeof(_DNISEC_SKPCXEvents).GUID;
-			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pCP);
-			m_ConnectionPoint = pCP;
+			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
